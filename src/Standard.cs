@@ -693,7 +693,6 @@ namespace BRITETO.Printer
         /// read. A previously returned array is not updated in place.
         /// </summary>
         private static string[] DemoSupportPrinterList = null;
-        private static string[] TempSupportPrinterList = null;
         internal static string[] EC_T8080E_SupportPrinterList = null;
         /// <summary>
         /// Lazily builds a one-name list on first call and returns the same array after that. The
