@@ -969,43 +969,40 @@ namespace BRITETO.Printer
                     // The 4-slot empty array is kept when the file is absent. When the file is
                     // present, it is replaced by the file's lines.
                     DemoSupportPrinterList = new string[4];
-                    if (GlobalUtilityVar.GIsDebug)
+                    // The file is read only when it exists at this fixed path. A missing file
+                    // is not an error and leaves the 4-slot array.
+                    if (File.Exists("C:\\xx20190807083000\\briteto20190807083000_txt"))
                     {
-                        // The file is read only when it exists at this fixed path. A missing file
-                        // is not an error and leaves the 4-slot array.
-                        if (File.Exists("C:\\xx20190807083000\\briteto20190807083000_txt"))
+                        using (StreamReader sr = new StreamReader("C:\\xx20190807083000\\briteto20190807083000_txt"))
                         {
-                            using (StreamReader sr = new StreamReader("C:\\xx20190807083000\\briteto20190807083000_txt"))
+                            string line = null;
+                            List<string> list = new List<string>();
+                            while (true)
                             {
-                                string line = null;
-                                List<string> list = new List<string>();
-                                while (true)
+                                line = sr.ReadLine();
+                                if (line == null)
                                 {
-                                    line = sr.ReadLine();
-                                    if (line == null)
-                                    {
-                                        break;
-                                    }
-                                    // A line whose first character is ';' is skipped as a comment.
-                                    // An empty line has no ';', so IndexOf returns -1 and the
-                                    // empty line is kept as an entry. A ';' later in a line does
-                                    // not exclude it.
-                                    if (line.IndexOf(";") == 0)
-                                    {
-                                    }
-                                    else
-                                    {
-                                        list.Add(line);
-                                    }
+                                    break;
                                 }
+                                // A line whose first character is ';' is skipped as a comment.
+                                // An empty line has no ';', so IndexOf returns -1 and the
+                                // empty line is kept as an entry. A ';' later in a line does
+                                // not exclude it.
+                                if (line.IndexOf(";") == 0)
+                                {
+                                }
+                                else
+                                {
+                                    list.Add(line);
+                                }
+                            }
 
-                                // The list is copied into an array sized exactly to the kept
-                                // lines. An empty file gives a zero-length array.
-                                DemoSupportPrinterList = new string[list.Count];
-                                for (int i = 0; i < list.Count; i++)
-                                {
-                                    DemoSupportPrinterList[i] = list[i];
-                                }
+                            // The list is copied into an array sized exactly to the kept
+                            // lines. An empty file gives a zero-length array.
+                            DemoSupportPrinterList = new string[list.Count];
+                            for (int i = 0; i < list.Count; i++)
+                            {
+                                DemoSupportPrinterList[i] = list[i];
                             }
                         }
                     }
