@@ -988,10 +988,7 @@ namespace BRITETO.Printer
                                 // An empty line has no ';', so IndexOf returns -1 and the
                                 // empty line is kept as an entry. A ';' later in a line does
                                 // not exclude it.
-                                if (line.IndexOf(";") == 0)
-                                {
-                                }
-                                else
+                                if (line.IndexOf(";") != 0)
                                 {
                                     list.Add(line);
                                 }
