@@ -386,20 +386,16 @@ namespace BRITETO.Printer
             int i2 = 0;
             if (CBXSupportPrinterList != null)
             {
+                for (int i = 0; i < CBXSupportPrinterList.Length; i++)
                 {
-                    for (int i = 0; i < CBXSupportPrinterList.Length; i++)
-                    {
-                        rts[i2++] = CBXSupportPrinterList[i];
-                    }
+                    rts[i2++] = CBXSupportPrinterList[i];
                 }
             }
             if (s_test != null)
             {
+                for (int i = 0; i < s_test.Length; i++)
                 {
-                    for (int i = 0; i < s_test.Length; i++)
-                    {
-                        rts[i2++] = s_test[i];
-                    }
+                    rts[i2++] = s_test[i];
                 }
             }
 
@@ -496,11 +492,9 @@ namespace BRITETO.Printer
             int i2 = 0;
             if (DeliSupportPrinterList != null)
             {
+                for (int i = 0; i < DeliSupportPrinterList.Length; i++)
                 {
-                    for (int i = 0; i < DeliSupportPrinterList.Length; i++)
-                    {
-                        rts[i2++] = DeliSupportPrinterList[i];
-                    }
+                    rts[i2++] = DeliSupportPrinterList[i];
                 }
             }
             if (GlobalUtilityVar.GIsDebug)
@@ -518,11 +512,9 @@ namespace BRITETO.Printer
             }
             if (s_test != null)
             {
+                for (int i = 0; i < s_test.Length; i++)
                 {
-                    for (int i = 0; i < s_test.Length; i++)
-                    {
-                        rts[i2++] = s_test[i];
-                    }
+                    rts[i2++] = s_test[i];
                 }
             }
 
@@ -935,20 +927,16 @@ namespace BRITETO.Printer
             int i2 = 0;
             if (GetPrts_BRITETOSupportPrinterList() != null)
             {
+                for (int i = 0; i < GetPrts_BRITETOSupportPrinterList().Length; i++)
                 {
-                    for (int i = 0; i < GetPrts_BRITETOSupportPrinterList().Length; i++)
-                    {
-                        rts[i2++] = GetPrts_BRITETOSupportPrinterList()[i];
-                    }
+                    rts[i2++] = GetPrts_BRITETOSupportPrinterList()[i];
                 }
             }
             if (s_test != null)
             {
+                for (int i = 0; i < s_test.Length; i++)
                 {
-                    for (int i = 0; i < s_test.Length; i++)
-                    {
-                        rts[i2++] = s_test[i];
-                    }
+                    rts[i2++] = s_test[i];
                 }
             }
 
