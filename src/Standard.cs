@@ -366,20 +366,20 @@ namespace BRITETO.Printer
             // The size is summed first so the result can be allocated once. Every source counted
             // here must also be copied below, or the tail stays null, or the copy runs past the
             // end.
-            int i1 = 0;
+            int len = 0;
             {
                 if (CBXSupportPrinterList != null)
                 {
-                    i1 = i1 + CBXSupportPrinterList.Length;
+                    len = len + CBXSupportPrinterList.Length;
                 }
                 if (s_test != null)
                 {
-                    i1 = i1 + s_test.Length;
+                    len = len + s_test.Length;
                 }
 
                 // new string[0] is valid. If both sources were null, the caller would get an empty
                 // array rather than null.
-                rts = new string[i1];
+                rts = new string[len];
             }
             // i2 is the next free slot and runs on across both copy loops. The CBX names therefore
             // come before the test names.
@@ -460,11 +460,11 @@ namespace BRITETO.Printer
     };
             }
 
-            int i1 = 0;
+            int len = 0;
             {
                 if (DeliSupportPrinterList != null)
                 {
-                    i1 = i1 + DeliSupportPrinterList.Length;
+                    len = len + DeliSupportPrinterList.Length;
                 }
                 // The extra 1 reserves the slot for the marker line written just before the
                 // BRITETO names. Without it, the last test name would run past the end of the
@@ -476,16 +476,16 @@ namespace BRITETO.Printer
                     // slot or overrun the array.
                     if (GetPrts_BRITETOSupportPrinterList() != null)
                     {
-                        i1 = i1 + 1;
-                        i1 = i1 + GetPrts_BRITETOSupportPrinterList().Length;
+                        len = len + 1;
+                        len = len + GetPrts_BRITETOSupportPrinterList().Length;
                     }
                 }
                 if (s_test != null)
                 {
-                    i1 = i1 + s_test.Length;
+                    len = len + s_test.Length;
                 }
 
-                rts = new string[i1];
+                rts = new string[len];
             }
             // The copy order here fixes what the user sees: Deli names, the marker, the BRITETO
             // names, then the test names.
@@ -909,20 +909,20 @@ namespace BRITETO.Printer
 
             // The total is computed before allocating. The BRITETO getter is called again for the
             // copy, so the style type must not change in between.
-            int i1 = 0;
+            int len = 0;
             {
                 if (GetPrts_BRITETOSupportPrinterList() != null)
                 {
-                    i1 = i1 + GetPrts_BRITETOSupportPrinterList().Length;
+                    len = len + GetPrts_BRITETOSupportPrinterList().Length;
                 }
                 if (s_test != null)
                 {
-                    i1 = i1 + s_test.Length;
+                    len = len + s_test.Length;
                 }
 
                 // Release builds still get a fresh copy here, not the shared readonly array.
                 // Writing into this result does not affect the source list.
-                rts = new string[i1];
+                rts = new string[len];
             }
             int i2 = 0;
             if (GetPrts_BRITETOSupportPrinterList() != null)
